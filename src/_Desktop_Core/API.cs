@@ -1,0 +1,9 @@
+namespace Core
+{
+  public class API
+  {
+    public API()
+    {
+    }
+  }
+}
