@@ -545,7 +545,7 @@ namespace Core
 			Form Window = this;
 			Window_Settings.Apply(ref Window, Core.My.MySettingsProperty.Settings.Window_State_File_Import, false);
 
-			Utility.Help_Provider_Settings(this, this.Help_Provider, Core.My.Resources.Resources.Help_Key_UI_File_Import);
+			Core.UI.Utility.Help_Provider_Settings(this, this.Help_Provider, Core.My.Resources.Resources.Help_Key_UI_File_Import);
 
 			this.lbl_Path.Text = Configuration.Current_T_Loader_Import_Include_Specified_Path;
 
@@ -691,7 +691,7 @@ namespace Core
 
 		private void Help_Click(object sender, EventArgs e)
 		{
-			Utility.Show_Help();
+			Core.UI.Utility.Show_Help();
 		}
 
 		private void btn_Browse_Click(object sender, EventArgs e)

@@ -1,4 +1,4 @@
-using Core.Monitor.File;
+using static Core.Monitor.File;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

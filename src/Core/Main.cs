@@ -51,7 +51,7 @@ namespace Core
             Startup.Configure(Enumerators.Product_Code.T_Suite_Shared);
             Form form = this;
             Window_Settings.Apply(ref form, My.MySettingsProperty.Settings.Window_State_Main, false);
-            Utility.Help_Provider_Settings(this, Help_Provider, My.Resources.Resources.Help_Key_UI_Main);
+            Core.UI.Utility.Help_Provider_Settings(this, Help_Provider, My.Resources.Resources.Help_Key_UI_Main);
 
             License_Check();
 
@@ -232,7 +232,7 @@ namespace Core
 
         private void T_Menu_Help_Clicked()
         {
-            Utility.Show_Help();
+            Core.UI.Utility.Show_Help();
         }
 
         private void T_Buttons_Button_Clicked(Enumerators.Product_Code Selected_Product_Code, string Selected_Product_Name)

@@ -390,9 +390,9 @@ namespace Core.FileSystem
         
         public static string Ensure_Trailing_Slash(string Path)
         {
-            if ((Path.Length > 0) && Operators.CompareString(Path.Substring(Path.Length - 1, 1), @"\", false) != 0)
+            if ((Path.Length > 0) && Operators.CompareString(Path.Substring(Path.Length - 1, 1), System.IO.Path.DirectorySeparatorChar.ToString(), false) != 0)
             {
-                Path += @"\";
+                Path += System.IO.Path.DirectorySeparatorChar;
             }
 
             return Path;

@@ -48,7 +48,7 @@ namespace Core
 			Startup.Configure(Enumerators.Product_Code.T_Suite_Shared);
 			System.Windows.Forms.Form This_Form = this;
 			Window_Settings.Apply(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main_Launcher, My.MySettingsProperty.Settings.Window_State_Main_Launcher_Open_Minimized);
-			Utility.Help_Provider_Settings(this, Help_Provider, Resources.Help_Key_UI_Main);
+			Core.UI.Utility.Help_Provider_Settings(this, Help_Provider, Resources.Help_Key_UI_Main);
 
 			// Set Default fonts.
 			lbl_Job_Name.Font = Configuration.Display_Title_Font();
@@ -275,7 +275,7 @@ namespace Core
 
 		private void T_Menu_Help_Clicked()
 		{
-			Utility.Show_Help();
+			Core.UI.Utility.Show_Help();
 		}
 		#endregion
 	}

@@ -9,7 +9,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Core.My.Resources;
 
 using Core.Data; 
-using Core.Loader.File;
+using static Core.Loader.File;
 using Core.UI;
 
 namespace Core

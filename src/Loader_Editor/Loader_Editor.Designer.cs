@@ -1,4 +1,4 @@
-using Core.Common.Enumerators;
+using static Core.Common.Enumerators;
 
 namespace Core
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Core.Common;
-using Core.Common.Enumerators;
+using static Core.Common.Enumerators;
 using Core.Data;
 using Core.Loader;
 using Core.My;

@@ -304,7 +304,7 @@ public partial class Fix_Output_Matrix : UserControl
 				Mapped_Default = dr["Mapped_Default"].ToString();
 				Mapped_Data_Type = dr["Mapped_Data_Type"].ToString();
 				Mapped_Length = Conversions.ToInteger(dr["Mapped_Length"]);
-				Mapped_Required = Utility.Safe_CBool(dr["Mapped_Required"]);
+				Mapped_Required = Core.Data.Utility.Safe_CBool(dr["Mapped_Required"]);
 
                 Temp_Row = null;
                 Error_Condition = Execute.Error_Check_Row(ref Temp_Row, Field_Name, Field_Value, Excusion_Value, Mapped_Default, Mapped_Data_Type, Mapped_Length, Mapped_Required);

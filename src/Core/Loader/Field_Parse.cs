@@ -166,7 +166,7 @@ namespace Core.Loader
 				
                     Field_And_Data = dr_Row["Field_And_Data"].ToString().Trim();
                     Field_Name = dr_Row["Field_Name"].ToString().Trim();
-                    Field_Include = Utility.Safe_CBool(dr_Row["Field_Include"]);
+                    Field_Include = Core.Data.Utility.Safe_CBool(dr_Row["Field_Include"]);
 				
                     Field_Data = "";
 				

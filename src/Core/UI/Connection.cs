@@ -254,7 +254,7 @@ namespace Core
 
 		private void Refresh_Transform_Scripts()
 		{
-			dt_Transforms = Common.Queue.List_Only_Active_And_Complete(Common.Enumerators.Product_Code.T_Transform);
+			dt_Transforms = Common.Queue.List_Only_Active_And_Complete(Common.Enumerators.Product_Code.T_Suite_T_Transform);
 			foreach (System.Data.DataRow dr_Transform in dt_Transforms.Rows)
 			{
 				if (!T_Transform_Script.Items.Contains(dr_Transform["Name"].ToString()))
@@ -735,7 +735,7 @@ namespace Core
 
 					break;
 				case Core.Data.Connection_Type.XML_File:
-					if (!File.Exists(File_Name.Text.Trim()))
+					if (!Core.FileSystem.File.Exists(File_Name.Text.Trim()))
 					{
 						check_Message = Core.UI.Utility.Error_Status(check_Message, "The flat file you provided no longer exists in the location specified. Please relocate it.", " ");
 					}

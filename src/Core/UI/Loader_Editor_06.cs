@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Core.Loader.File;
+using static Core.Loader.File;
 
 namespace Core
 {

@@ -4,8 +4,8 @@ namespace Core
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using Core.Common.File;
-    using Core.Transform.File;
+    using static Core.Common.File;
+    using static Core.Transform.File;
 
     public partial class Transform_Editor_09
     {

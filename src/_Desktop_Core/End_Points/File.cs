@@ -281,7 +281,8 @@ namespace Core.Batch
       }
       if (This_Entry.Order == 0)
       {
-        This_Entry = new Entry_Data(next_order);
+        This_Entry.Order = next_order;
+        This_Entry.Run_Contingent_Upon_Order = next_order;
       }
       DataRow dr;
       dr = dt_Entries.NewRow();

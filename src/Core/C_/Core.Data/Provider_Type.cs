@@ -10,6 +10,11 @@ public enum Provider_Type
     DB2 = 20,
     MySQL = 21,
     Oracle = 22,
+    SQLServer_T_SQL = SqlClient,
+    PostgreSQL = ODBC,
+    PostgreSQL_Native = 23,
+    Firebird = 24,
+    SQLite = 25,
 
     //File Types
     XML = 30,
@@ -17,5 +22,10 @@ public enum Provider_Type
     Excel_New = 32,
     Excel_Old = 33,
     Access_2007_On = 35,
-    Access_2003_OR_Older = 35
+    Access_2003_OR_Older = 35,
+    Flat_File = XML,
+    Flat_File_SVD = CSV,
+    Microsoft_Excel = Excel_New,
+    Microsoft_Excel_97_2003 = Excel_Old,
+    Microsoft_Access = Access_2007_On
 }

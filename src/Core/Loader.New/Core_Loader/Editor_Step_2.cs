@@ -1087,7 +1087,7 @@ namespace Core
 
 		private void Load_Transform_Script_Names()
 		{
-			dt_Transforms = Core.Common.Queue.List_Only_Active_And_Complete(Core.Common.Enumerators.Product_Code.T_Transform);
+			dt_Transforms = Core.Common.Queue.List_Only_Active_And_Complete(Core.Common.Enumerators.Product_Code.T_Suite_T_Transform);
 
 			ComboBox script_list = Flat_File_CSV_T_Transform_Script;
 			foreach (DataRow transform_row in dt_Transforms.Rows)

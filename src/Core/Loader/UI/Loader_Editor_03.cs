@@ -1,7 +1,7 @@
 namespace Core
 {
     using Core.Data;
-    using Core.Loader.File;
+    using static Core.Loader.File;
     using Core.My.Resources;
     using Core.UI;
     using Microsoft.VisualBasic.CompilerServices;
@@ -151,7 +151,7 @@ namespace Core
 
         private void Ctrl_A_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Utility.Ctrl_A_Text_Select((TextBox) sender, e);
+            Core.UI.Utility.Ctrl_A_Text_Select((TextBox) sender, e);
         }
 
         private void Editor_Step_01_Load(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace Core
             }
             else
             {
-                int num = Utility.Insert_Text_Inline(this.Data_Source_SQL_Cmd, this.List_Tokens.GetItemText(RuntimeHelpers.GetObjectValue(this.List_Tokens.SelectedItem)));
+                int num = Core.UI.Utility.Insert_Text_Inline(this.Data_Source_SQL_Cmd, this.List_Tokens.GetItemText(RuntimeHelpers.GetObjectValue(this.List_Tokens.SelectedItem)));
                 this.Data_Source_SQL_Cmd.Focus();
                 this.Data_Source_SQL_Cmd.SelectionStart = num;
                 this.Data_Source_SQL_Cmd.SelectionLength = 0;
@@ -208,7 +208,7 @@ namespace Core
             bool flag = true;
             if (this.Data_Source_SQL_Cmd.Text.Trim().Length == 0)
             {
-                message = Utility.Error_Status(message, "You must name provide a data definition command before you proceed.", " ");
+                message = Core.UI.Utility.Error_Status(message, "You must name provide a data definition command before you proceed.", " ");
             }
             if (message.Length > 0)
             {

@@ -1,8 +1,9 @@
 namespace Core
 {
-    using Core.Loader.File;
+    using static Core.Loader.File;
     using Core.My.Resources;
     using Core.UI;
+    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.ComponentModel;
     using System.Data;

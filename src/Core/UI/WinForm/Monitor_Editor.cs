@@ -38,7 +38,7 @@ namespace Core
 		{
 			Form Me = this;
 			Core.UI.Window_Settings.Apply(ref Me, MySettingsProperty.Settings.Window_State_Monitor_Editor, false);
-			Utility.Help_Provider_Settings(this, this.Help_Provider, My.Resources.Resources.Help_Key_UI_Monitor_Editor);
+			Core.UI.Utility.Help_Provider_Settings(this, this.Help_Provider, My.Resources.Resources.Help_Key_UI_Monitor_Editor);
 
 			this.Main_Layout.CellBorderStyle = TableLayoutPanelCellBorderStyle.Inset;
 
@@ -210,7 +210,7 @@ namespace Core
 
 		private void btn_Help_Click(object sender, EventArgs e)
 		{
-			Utility.Show_Help();
+			Core.UI.Utility.Show_Help();
 		}
 
 		private void btn_Previous_Click(object sender, EventArgs e)

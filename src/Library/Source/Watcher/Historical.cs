@@ -393,9 +393,9 @@ namespace Core.Watcher
 
       try
       {
-        if (Core.FileSystem.Directory.Delete_Empty_Directories(Core.Common.Configuration.Cache_Folder(Enumerators.Product_Code.T_Suite_T_Logs)))
+        if (Core.FileSystem.Directory.Delete_Empty_Directories(Core.Common.Configuration.Cache_Folder(Enumerators.Product_Code.T_Suite_T_Logs), true))
         {
-          b_Completed = Core.FileSystem.Directory.Delete_Empty_Directories(Core.Common.Configuration.Cache_Folder(Enumerators.Product_Code.T_Suite_T_Watcher), clear_files: false);
+          b_Completed = Core.FileSystem.Directory.Delete_Empty_Directories(Core.Common.Configuration.Cache_Folder(Enumerators.Product_Code.T_Suite_T_Watcher), false);
         }
       }
       catch (Exception e1)

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Core.Common.File;
+using static Core.Common.File;
 using Core.Transform;
-using Core.Transform.File;
+using static Core.Transform.File;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Core

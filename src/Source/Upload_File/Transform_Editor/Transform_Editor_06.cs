@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.IO;
-using Core.Transform.File;
-using Core.Common.File;
+using static Core.Transform.File;
+using static Core.Common.File;
 
 namespace Core
 {

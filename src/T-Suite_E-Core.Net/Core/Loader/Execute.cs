@@ -268,7 +268,7 @@ namespace Core.Loader
                 {
                     case Data.Connection_Type.Database:
 
-                        dt_Received_Rows = Core.Data.Engine.Read(Job_Controller.Source_Connection_Provider, Job_Controller.Source_Connection_String, S_SQL_Command_For_Execution);
+                        dt_Received_Rows = Core.Data.Engine.Read(Job_Controller.Source_Connection_Provider, Job_Controller.Source_Connection_String, S_SQL_Command_For_Execution, "");
 
                         break;
 

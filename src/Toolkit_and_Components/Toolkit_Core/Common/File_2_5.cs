@@ -4,7 +4,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Core.Data;
 using Core;
-using Core.Windows;
 
 namespace Core.Common
 {
@@ -1190,16 +1189,16 @@ namespace Core.Common
                 Data.Version = Header_Row["Version"].ToString();
                 Data.Created = Conversions.ToDate(Header_Row["Created"]);
                 Data.Modified = Conversions.ToDate(Header_Row["Modified"]);
-                Data.Active = Utility.Safe_CBool(Header_Row["Active"]);
-                Data.Complete = Utility.Safe_CBool(Header_Row["Complete"]);
+                Data.Active = Core.Data.Utility.Safe_CBool(Header_Row["Active"]);
+                Data.Complete = Core.Data.Utility.Safe_CBool(Header_Row["Complete"]);
                 Data.File_Type = Header_Row["Type"].ToString();
                 Data.Name = Header_Row["Name"].ToString();
                 Data.Description = Header_Row["Description"].ToString();
-                Data.Filter_Ad_Hoc = Utility.Safe_CBool(Header_Row["Filter_Ad_Hoc"]);
+                Data.Filter_Ad_Hoc = Core.Data.Utility.Safe_CBool(Header_Row["Filter_Ad_Hoc"]);
                 Data.Filter_Group = Header_Row["Filter_Group"].ToString();
                 Data.Filter_Group_Sub = Header_Row["Filter_Group_Sub"].ToString();
-                Data.Visible_To_Launcher = Utility.Safe_CBool(Header_Row["Visible_To_Launcher"]);
-                Data.Visible_To_Monitor = Utility.Safe_CBool(Header_Row["Visible_To_Monitor"]);
+                Data.Visible_To_Launcher = Core.Data.Utility.Safe_CBool(Header_Row["Visible_To_Launcher"]);
+                Data.Visible_To_Monitor = Core.Data.Utility.Safe_CBool(Header_Row["Visible_To_Monitor"]);
                 Data.Run_Date_Last = Header_Row["Run_Date_Last"].ToString();
             }
             catch (Exception ex)
@@ -1261,8 +1260,8 @@ namespace Core.Common
 
                 // Extract
                 DataRow dr = Current_Data.Tables["Operational"].Rows[0];
-                Data.Source_Multiple = Utility.Safe_CBool(dr["Source_Multiple"]);
-                Data.Destination_Multiple = Utility.Safe_CBool(dr["Destination_Multiple"]);
+                Data.Source_Multiple = Core.Data.Utility.Safe_CBool(dr["Source_Multiple"]);
+                Data.Destination_Multiple = Core.Data.Utility.Safe_CBool(dr["Destination_Multiple"]);
                 Data.Field_Markup_Delimiter_Prefix = dr["Field_Markup_Delimiter_Prefix"].ToString();
                 Data.Field_Markup_Delimiter_Suffix = dr["Field_Markup_Delimiter_Suffix"].ToString();
             }
@@ -1356,8 +1355,8 @@ namespace Core.Common
                 Data.Watch_For = dr_Entry["Watch_For"].ToString();
                 Data.Watch_Folder = dr_Entry["Watch_Folder"].ToString();
                 Data.Archive_Folder = dr_Entry["Archive_Folder"].ToString();
-                Data.Delete_After_Processing = Utility.Safe_CBool(dr_Entry["Delete_After_Processing"]);
-                Data.Process_Existing_Files_On_Startup = Utility.Safe_CBool(dr_Entry["Process_Existing_Files_On_Startup"]);
+                Data.Delete_After_Processing = Core.Data.Utility.Safe_CBool(dr_Entry["Delete_After_Processing"]);
+                Data.Process_Existing_Files_On_Startup = Core.Data.Utility.Safe_CBool(dr_Entry["Process_Existing_Files_On_Startup"]);
                 Data.Execute_Type = dr_Entry["Execute_Type"].ToString();
                 Data.Execute_Name = dr_Entry["Execute_Name"].ToString();
                 Data.Execute_File_Name = dr_Entry["Execute_File_Name"].ToString();
@@ -1404,7 +1403,7 @@ namespace Core.Common
                 Data.Order = Conversions.ToInteger(Current_Entry["Order"]);
                 Data.Mode = Current_Entry["Mode"].ToString();
                 Data.Row_To_Act_Upon = Conversions.ToInteger(Current_Entry["Row_To_Act_Upon"]);
-                Data.Drop_Row_Once_Processed = Utility.Safe_CBool(Current_Entry["Drop_Row_Once_Processed"]);
+                Data.Drop_Row_Once_Processed = Core.Data.Utility.Safe_CBool(Current_Entry["Drop_Row_Once_Processed"]);
                 Data.Search = Current_Entry["Search"].ToString();
                 Data.Replace = Current_Entry["Replace"].ToString();
                 Data.Field_Named = Current_Entry["Field_Named"].ToString();
@@ -1452,10 +1451,10 @@ namespace Core.Common
                 // Extract
                 Data.Order = Conversions.ToInteger(dr_Entry["Order"]);
                 Data.Table_Index = Conversions.ToInteger(dr_Entry["Table_Index"]);
-                Data.Document_Root = Utility.Safe_CBool(dr_Entry["Document_Root"]);
+                Data.Document_Root = Core.Data.Utility.Safe_CBool(dr_Entry["Document_Root"]);
                 Data.Table_Name = dr_Entry["Table_Name"].ToString();
                 Data.Key_Field_Name = dr_Entry["Key_Field_Name"].ToString();
-                Data.Has_Output_Template = Utility.Safe_CBool(dr_Entry["Has_Output_Template"]);
+                Data.Has_Output_Template = Core.Data.Utility.Safe_CBool(dr_Entry["Has_Output_Template"]);
                 Data.Output_Template = dr_Entry["Output_Template"].ToString();
             }
             catch (Exception ex)
@@ -1500,13 +1499,13 @@ namespace Core.Common
                 // Extract
                 Data.Order = Conversions.ToInteger(dr_Entry["Order"]);
                 Data.Table_Index = Conversions.ToInteger(dr_Entry["Table_Index"]);
-                Data.Base_Field = Utility.Safe_CBool(dr_Entry["Base_Field"]);
+                Data.Base_Field = Core.Data.Utility.Safe_CBool(dr_Entry["Base_Field"]);
                 Data.Source_Name_Root = dr_Entry["Source_Name_Root"].ToString();
                 Data.Source_Name_Parse = dr_Entry["Source_Name_Parse"].ToString();
                 Data.Source_Name = dr_Entry["Source_Name"].ToString();
                 Data.Source_Data = dr_Entry["Source_Data"].ToString();
-                Data.Include = Utility.Safe_CBool(dr_Entry["Include"]);
-                Data.Separate = Utility.Safe_CBool(dr_Entry["Separate"]);
+                Data.Include = Core.Data.Utility.Safe_CBool(dr_Entry["Include"]);
+                Data.Separate = Core.Data.Utility.Safe_CBool(dr_Entry["Separate"]);
                 Data.Source_Field_Content_Type = dr_Entry["Source_Field_Content_Type"].ToString();
                 Data.Source_Field_Delimiter = dr_Entry["Source_Field_Delimiter"].ToString();
                 Data.Source_Data_Delimiter = dr_Entry["Source_Data_Delimiter"].ToString();
@@ -1514,7 +1513,7 @@ namespace Core.Common
                 Data.Mapped_Data_Type = dr_Entry["Mapped_Data_Type"].ToString();
                 Data.Mapped_Length = Conversions.ToInteger(dr_Entry["Mapped_Length"]);
                 Data.Mapped_Default = dr_Entry["Mapped_Default"].ToString();
-                Data.Mapped_Required = Utility.Safe_CBool(dr_Entry["Mapped_Required"]);
+                Data.Mapped_Required = Core.Data.Utility.Safe_CBool(dr_Entry["Mapped_Required"]);
                 Data.Exclusion_Trigger = dr_Entry["Exclusion_Trigger"].ToString();
             }
             catch (Exception ex)
@@ -1563,7 +1562,7 @@ namespace Core.Common
                 Data.File_Name = dr_Entry["File_Name"].ToString();
                 Data.File_Table_Name = dr_Entry["File_Table_Name"].ToString();
                 Data.File_Delimiter = dr_Entry["File_Delimiter"].ToString();
-                Data.File_First_Row_Field_Names = Utility.Safe_CBool(dr_Entry["File_First_Row_Field_Names"]);
+                Data.File_First_Row_Field_Names = Core.Data.Utility.Safe_CBool(dr_Entry["File_First_Row_Field_Names"]);
                 Data.File_Transform_Script = dr_Entry["File_Transform_Script"].ToString();
                 Data.SQL_Command = dr_Entry["SQL_Command"].ToString();
             }
@@ -1611,25 +1610,25 @@ namespace Core.Common
                 Data.Connection_Type = (Connection_Type)Conversions.ToInteger(dr_Entry["Connection_Type"]);
                 Data.Connection_Provider = (Provider_Type)Conversions.ToInteger(dr_Entry["Connection_Provider"]);
                 Data.Connection_String = dr_Entry["Connection_String"].ToString();
-                Data.SQL_Command_Multi_Stage = Utility.Safe_CBool(dr_Entry["SQL_Command_Multi_Stage"]);
+                Data.SQL_Command_Multi_Stage = Core.Data.Utility.Safe_CBool(dr_Entry["SQL_Command_Multi_Stage"]);
                 Data.SQL_Command_Check = dr_Entry["SQL_Command_Check"].ToString();
                 Data.SQL_Command_If_True = dr_Entry["SQL_Command_If_True"].ToString();
                 Data.SQL_Command_If_False = dr_Entry["SQL_Command_If_False"].ToString();
                 Data.SQL_Command_Always = dr_Entry["SQL_Command_Always"].ToString();
                 Data.File_Path = dr_Entry["File_Path"].ToString();
-                Data.File_Path_Date_Folder = Utility.Safe_CBool(dr_Entry["File_Path_Date_Folder"]);
+                Data.File_Path_Date_Folder = Core.Data.Utility.Safe_CBool(dr_Entry["File_Path_Date_Folder"]);
                 Data.File_Name_Part_Delimiter = dr_Entry["File_Name_Part_Delimiter"].ToString();
                 Data.File_Name_Prefix = dr_Entry["File_Name_Prefix"].ToString();
                 Data.File_Name_Core = dr_Entry["File_Name_Core"].ToString();
                 Data.File_Name_Suffix = dr_Entry["File_Name_Suffix"].ToString();
                 Data.File_Name_Extension = dr_Entry["File_Name_Extension"].ToString();
-                Data.File_Remove_Blank_Lines = Utility.Safe_CBool(dr_Entry["File_Remove_Blank_Lines"]);
-                Data.File_Remove_Empty_Tags = Utility.Safe_CBool(dr_Entry["File_Remove_Empty_Tags"]);
+                Data.File_Remove_Blank_Lines = Core.Data.Utility.Safe_CBool(dr_Entry["File_Remove_Blank_Lines"]);
+                Data.File_Remove_Empty_Tags = Core.Data.Utility.Safe_CBool(dr_Entry["File_Remove_Empty_Tags"]);
                 Data.File_Data_Field_Token_Searches = dr_Entry["File_Data_Field_Token_Searches"].ToString();
                 Data.File_Data_Field_Token_Replacements = dr_Entry["File_Data_Field_Token_Replacements"].ToString();
-                Data.File_Data_Remove_Training_Zeroes_After_Decimals = Utility.Safe_CBool(dr_Entry["File_Data_Remove_Training_Zeroes_After_Decimals"]);
-                Data.File_Data_Remove_Decimal_Points_With_No_Digits_To_Right = Utility.Safe_CBool(dr_Entry["File_Data_Remove_Decimal_Points_With_No_Digits_To_Right"]);
-                Data.File_Data_True_False_To_Lowercase = Utility.Safe_CBool(dr_Entry["File_Data_True_False_To_Lowercase"]);
+                Data.File_Data_Remove_Training_Zeroes_After_Decimals = Core.Data.Utility.Safe_CBool(dr_Entry["File_Data_Remove_Training_Zeroes_After_Decimals"]);
+                Data.File_Data_Remove_Decimal_Points_With_No_Digits_To_Right = Core.Data.Utility.Safe_CBool(dr_Entry["File_Data_Remove_Decimal_Points_With_No_Digits_To_Right"]);
+                Data.File_Data_True_False_To_Lowercase = Core.Data.Utility.Safe_CBool(dr_Entry["File_Data_True_False_To_Lowercase"]);
             }
             catch (Exception ex)
             {

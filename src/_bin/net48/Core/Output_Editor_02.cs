@@ -1204,7 +1204,7 @@ namespace Core
 
         private void Load_Transform_Script_Names()
         {
-            dt_Transforms = Core.Common.Queue.List_Only_Active_And_Complete(Core.Common.Enumerators.Product_Code.Transforms);
+            dt_Transforms = Core.Common.Queue.List_Only_Active_And_Complete(Core.Common.Enumerators.Product_Code.T_Suite_T_Transform);
             ComboBox dataGridViewComboBoxCell = Flat_File_CSV_T_Transform_Script;
             foreach (DataRow rTransform in dt_Transforms.Rows)
             {

@@ -34,7 +34,7 @@ namespace Core
 			try {
 				Form This_Form = this;
 				Window_Settings.Apply(ref This_Form, My.MySettingsProperty.Settings.Window_State_Transform_Execute, false);
-				Utility.Help_Provider_Settings(this, Help_Provider,Core.My.Resources.Resources.Help_Key_UI_Transform_Execute);
+				Core.UI.Utility.Help_Provider_Settings(this, Help_Provider,Core.My.Resources.Resources.Help_Key_UI_Transform_Execute);
 				Progress_Report.Text = "";
 
 				if (File_Name.Length > 0) {
@@ -199,11 +199,11 @@ namespace Core
 		}
 
 		private void Help_Click(System.Object sender, System.EventArgs e) {
-			Utility.Show_Help();
+			Core.UI.Utility.Show_Help();
 		}
 
 		private void Copy_Click(System.Object sender, System.EventArgs e) {
-			Utility.Copy_To_Clipboard(Data_List, Status_Info);
+			Core.UI.Utility.Copy_To_Clipboard(Data_List, Status_Info);
 		}
         private void Open_Click(System.Object sender, System.EventArgs e) {
             Browse_For_File();

@@ -659,7 +659,7 @@ namespace Core
                         Data_Destination_Command_If_True.Enabled = true;
                         Data_Destination_Command_If_False.Enabled = true;
                         Data_Destination_Command_Always.Enabled = true;
-                        Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_Check, My.Resources.Resources.SQL_Command_Multi_Stage_Step_1_Check_Failed);
+                        Core.UI.Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_Check, My.Resources.Resources.SQL_Command_Multi_Stage_Step_1_Check_Failed);
                         // Format boxes
                         Data_Destination_Command_Check.BackColor = Format_BackColor_On_Error;
                         Data_Destination_Command_If_True.BackColor = Format_BackColor_On_Warning;
@@ -690,8 +690,8 @@ namespace Core
                             Data_Destination_Command_Always.Enabled = true;
                             if (flg_Step_If_True_Failed)
                             {
-                                Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_True, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_True_Failed);
-                                Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_False, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_Warning);
+                                Core.UI.Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_True, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_True_Failed);
+                                Core.UI.Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_False, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_Warning);
                                 // Format boxes
                                 Data_Destination_Command_If_True.BackColor = Format_BackColor_On_Error;
                                 Data_Destination_Command_If_False.BackColor = Format_BackColor_On_Warning;
@@ -703,8 +703,8 @@ namespace Core
                             }
                             else if (flg_Step_If_False_Failed)
                             {
-                                Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_True, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_Warning);
-                                Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_False, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_False_Failed);
+                                Core.UI.Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_True, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_Warning);
+                                Core.UI.Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_If_False, My.Resources.Resources.SQL_Command_Multi_Stage_Step_2_False_Failed);
                                 // Format boxes
                                 Data_Destination_Command_If_True.BackColor = Format_BackColor_On_Warning;
                                 Data_Destination_Command_If_False.BackColor = Format_BackColor_On_Error;
@@ -726,7 +726,7 @@ namespace Core
                             Data_Destination_Command_If_True.Enabled = false;
                             Data_Destination_Command_If_False.Enabled = false;
                             Data_Destination_Command_Always.Enabled = true;
-                            Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_Always, My.Resources.Resources.SQL_Command_Multi_Stage_Step_3_Always_Failed);
+                            Core.UI.Utility.ToolTip(Tool_Tip_Manager, Data_Destination_Command_Always, My.Resources.Resources.SQL_Command_Multi_Stage_Step_3_Always_Failed);
                             // Format boxes
                             Data_Destination_Command_If_True.BackColor = Format_BackColor_On_OK;
                             Data_Destination_Command_If_False.BackColor = Format_BackColor_On_OK;
@@ -921,25 +921,25 @@ namespace Core
 
                 case Current_Editor.SQL_Command_Check:
                     {
-                        Selection_Start = Utility.Insert_Text_Inline(Data_Destination_Command_Check, Text_To_Insert);
+                        Selection_Start = Core.UI.Utility.Insert_Text_Inline(Data_Destination_Command_Check, Text_To_Insert);
                         break;
                     }
 
                 case Current_Editor.SQL_Command_If_True:
                     {
-                        Selection_Start = Utility.Insert_Text_Inline(Data_Destination_Command_If_True, Text_To_Insert);
+                        Selection_Start = Core.UI.Utility.Insert_Text_Inline(Data_Destination_Command_If_True, Text_To_Insert);
                         break;
                     }
 
                 case Current_Editor.SQL_Command_If_False:
                     {
-                        Selection_Start = Utility.Insert_Text_Inline(Data_Destination_Command_If_False, Text_To_Insert);
+                        Selection_Start = Core.UI.Utility.Insert_Text_Inline(Data_Destination_Command_If_False, Text_To_Insert);
                         break;
                     }
 
                 case Current_Editor.SQL_Command_Always:
                     {
-                        Selection_Start = Utility.Insert_Text_Inline(Data_Destination_Command_Always, Text_To_Insert);
+                        Selection_Start = Core.UI.Utility.Insert_Text_Inline(Data_Destination_Command_Always, Text_To_Insert);
                         break;
                     }
             }
@@ -1013,7 +1013,7 @@ namespace Core
 
         private void Ctrl_A_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            Utility.Ctrl_A_Text_Select(((TextBox)sender), e);
+            Core.UI.Utility.Ctrl_A_Text_Select(((TextBox)sender), e);
         }
 
         private void Tab_Control_SelectedIndexChanged(object sender, EventArgs e)

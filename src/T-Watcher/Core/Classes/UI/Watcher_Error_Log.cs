@@ -46,7 +46,7 @@ namespace Core
 		{
 			Form This_Form = this;
 			Window_Settings.Apply(ref This_Form, My.MySettingsProperty.Settings.Window_State_Watcher_Error_Log, false);
-			Utility.Help_Provider_Settings(this, Help_Provider, Resources.Help_Key_UI_Watcher_Log_Viewer);
+			Core.UI.Utility.Help_Provider_Settings(this, Help_Provider, Resources.Help_Key_UI_Watcher_Log_Viewer);
 			if (Strings.InStr(File_Name, Configuration.get_File_Name_Extension(Enumerators.Product_Code.T_Suite_T_Loader), Microsoft.VisualBasic.CompareMethod.Binary) > 0)
 			{
 				Mode_Is_Loader = true;
@@ -508,12 +508,12 @@ namespace Core
 
         private void Help_Click(object sender, EventArgs e)
         {
-            Utility.Show_Help();
+            Core.UI.Utility.Show_Help();
         }
 
         private void Copy_Click(object sender, EventArgs e)
         {
-            Utility.Copy_To_Clipboard(Data_List, Status_Info);
+            Core.UI.Utility.Copy_To_Clipboard(Data_List, Status_Info);
         }
 
         private void Discard_Click(object sender, EventArgs e)

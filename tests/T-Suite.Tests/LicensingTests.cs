@@ -1,0 +1,34 @@
+using System;
+using Core.Common;
+using Xunit;
+
+namespace Core.Tests
+{
+    public class LicensingTests
+    {
+        [Fact]
+        public void Trial_Starts_On_First_Run_And_Expires_After_Thirty_Days()
+        {
+            var Original = Configuration.Current_Settings;
+            try
+            {
+                var Fresh = Original;
+                Fresh.Key_Code_Client = "";
+                Fresh.Key_Code_Installed = "";
+                Configuration.Save(Fresh);
+
+                Assert.Equal(Licensing.Licensed_State.Trial_Mode, Licensing.Check());
+                Assert.True(DateTime.Now - DateTime.Parse(Configuration.Key_Code_Installed) < TimeSpan.FromMinutes(1));
+                Assert.Contains("<Key_Code_Installed>" + Configuration.Key_Code_Installed + "</Key_Code_Installed>", System.IO.File.ReadAllText(Configuration.Configuration_File));
+                Assert.InRange(Licensing.Trial_Days_Remaining(), 29, 30);
+
+                Configuration.Key_Code_Installed = DateTime.Now.AddDays(-31).ToString(Constants.Date_Format);
+                Assert.Equal(Licensing.Licensed_State.Trial_Mode_Expired, Licensing.Check());
+            }
+            finally
+            {
+                Configuration.Save(Original);
+            }
+        }
+    }
+}
