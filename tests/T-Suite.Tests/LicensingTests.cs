@@ -2,6 +2,8 @@ using System;
 using Core.Common;
 using Xunit;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Core.Tests
 {
     public class LicensingTests

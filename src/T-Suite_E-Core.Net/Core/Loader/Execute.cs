@@ -98,9 +98,9 @@ namespace Core.Loader
                 File.File_For_T_Loader i_File = File.Read_File(File_Name);
                 DateTime dt_Now = DateTime.Now;
 
-                String S_Folder_For_EIP_Files = Core.Common.Configuration.Cache_Folder(Common.Enumerators.Product_Code.T_Suite_T_Logs) + i_File.Header.Name + @"\" + dt_Now.ToString("yyyy-MM-dd-HH-mm-ss") + @"\";
+                String S_Folder_For_EIP_Files = Core.Common.Configuration.Cache_Folder(Common.Enumerators.Product_Code.T_Suite_T_Logs) + i_File.Header.Name + System.IO.Path.DirectorySeparatorChar + dt_Now.ToString("yyyy-MM-dd-HH-mm-ss") + System.IO.Path.DirectorySeparatorChar;
 
-                String S_Folder_For_Watcher_Files = Core.Common.Configuration.Cache_Folder(Common.Enumerators.Product_Code.T_Suite_T_Watcher) + i_File.Header.Name + @"\";
+                String S_Folder_For_Watcher_Files = Core.Common.Configuration.Cache_Folder(Common.Enumerators.Product_Code.T_Suite_T_Watcher) + i_File.Header.Name + System.IO.Path.DirectorySeparatorChar;
 
                 Core.FileSystem.Directory.Create(S_Folder_For_EIP_Files);
 
@@ -980,7 +980,7 @@ namespace Core.Loader
             {
                 if (Archive_Folder.Length > 0)
                 {
-                    Archive_Folder = Archive_Folder + DateAndTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + @"\";
+                    Archive_Folder = Archive_Folder + DateAndTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + System.IO.Path.DirectorySeparatorChar;
 
                     if (My.MyProject.Computer.FileSystem.DirectoryExists(Archive_Folder) == false)
                     {
