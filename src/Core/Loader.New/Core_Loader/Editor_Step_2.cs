@@ -967,6 +967,8 @@ namespace Core
 				if (Data_Source_Provider_OLE_DB.Checked) return Core.Data.Provider_Type.OleDB;
 				if (Data_Source_Provider_ODBC.Checked) return Core.Data.Provider_Type.ODBC;
 				if (Data_Source_Provider_DB2.Checked) return Core.Data.Provider_Type.DB2;
+				if (Data_Source_Provider_MySQL.Checked) return Core.Data.Provider_Type.MySQL;
+				if (Data_Source_Provider_Oracle.Checked) return Core.Data.Provider_Type.Oracle;
 				return Core.Data.Provider_Type.Provider_Unknown;
 			}
 			set
@@ -975,6 +977,12 @@ namespace Core
 				{
 					case Core.Data.Provider_Type.DB2:
 						Data_Source_Provider_DB2.Checked = true;
+						break;
+					case Core.Data.Provider_Type.MySQL:
+						Data_Source_Provider_MySQL.Checked = true;
+						break;
+					case Core.Data.Provider_Type.Oracle:
+						Data_Source_Provider_Oracle.Checked = true;
 						break;
 					case Core.Data.Provider_Type.ODBC:
 						Data_Source_Provider_ODBC.Checked = true;
@@ -1019,6 +1027,8 @@ namespace Core
 				if (Data_Destination_Provider_OLE_DB.Checked) return Core.Data.Provider_Type.OleDB;
 				if (Data_Destination_Provider_ODBC.Checked) return Core.Data.Provider_Type.ODBC;
 				if (Data_Destination_Provider_DB2.Checked) return Core.Data.Provider_Type.DB2;
+				if (Data_Destination_Provider_MySQL.Checked) return Core.Data.Provider_Type.MySQL;
+				if (Data_Destination_Provider_Oracle.Checked) return Core.Data.Provider_Type.Oracle;
 				return Core.Data.Provider_Type.Provider_Unknown;
 			}
 			set
@@ -1027,6 +1037,12 @@ namespace Core
 				{
 					case Core.Data.Provider_Type.DB2:
 						Data_Destination_Provider_DB2.Checked = true;
+						break;
+					case Core.Data.Provider_Type.MySQL:
+						Data_Destination_Provider_MySQL.Checked = true;
+						break;
+					case Core.Data.Provider_Type.Oracle:
+						Data_Destination_Provider_Oracle.Checked = true;
 						break;
 					case Core.Data.Provider_Type.ODBC:
 						Data_Destination_Provider_ODBC.Checked = true;
@@ -1452,7 +1468,7 @@ namespace Core
 					else if (Data_Source_Type_CSV.Checked)
 					{
 						string[] connection_parts = Data_Source_Connection_2.Text.Trim().Split(new char[] { ';' });
-						connection_parts[0] = connection_parts[0].Replace("File=", "").Trim();
+						connection_parts[0] = Flat_File_Name.Text;
 
 						string delimiter = ",";
 						if (Data_Source_Connection_2.Text.Trim().Contains("Delimiter"))
