@@ -81,7 +81,7 @@ namespace Core.FileSystem
         
         public static bool Delete(string fileName)
         {
-            fileName = fileName.Replace("/", "-");
+            if (System.IO.Path.DirectorySeparatorChar == '\\') fileName = fileName.Replace("/", "-");
 
             if (global::System.IO.File.Exists(fileName))
             {
@@ -96,8 +96,8 @@ namespace Core.FileSystem
         
         public static void Copy(string sourceFileName, string destinationFileName)
         {
-            sourceFileName = sourceFileName.Replace("/", "-");
-            destinationFileName = destinationFileName.Replace("/", "-");
+            if (System.IO.Path.DirectorySeparatorChar == '\\') sourceFileName = sourceFileName.Replace("/", "-");
+            if (System.IO.Path.DirectorySeparatorChar == '\\') destinationFileName = destinationFileName.Replace("/", "-");
 
 
 
@@ -133,8 +133,8 @@ namespace Core.FileSystem
         
         public static void Move(string sourceFileName, string destinationFileName)
         {
-            sourceFileName = sourceFileName.Replace("/", "-");
-            destinationFileName = destinationFileName.Replace("/", "-");
+            if (System.IO.Path.DirectorySeparatorChar == '\\') sourceFileName = sourceFileName.Replace("/", "-");
+            if (System.IO.Path.DirectorySeparatorChar == '\\') destinationFileName = destinationFileName.Replace("/", "-");
 
 
 

@@ -11,6 +11,12 @@ namespace Core
 {
 	public partial class Transform_Editor_03 : UserControl
 	{
+		public Transform_Editor_03()
+		{
+			Load += Step_03_Load;
+			InitializeComponent();
+		}
+
 		public string Step_Title
 		{
 			get

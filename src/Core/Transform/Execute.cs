@@ -848,7 +848,8 @@ namespace Core.Transform
 				int nLengthOfStringArray = Search_String.Count() - 1;
 				for (Search_Replace_Counter = 0; Search_Replace_Counter <= nLengthOfStringArray; Search_Replace_Counter++)
 				{
-					Temp_Line_Data = Temp_Line_Data.Replace(Search_String[Search_Replace_Counter], Replace_String[Search_Replace_Counter]);
+					if (Search_String[Search_Replace_Counter].Length > 0)
+						Temp_Line_Data = Temp_Line_Data.Replace(Search_String[Search_Replace_Counter], Replace_String[Search_Replace_Counter]);
 				}
 				Row_Data = Temp_Line_Data;
 			}
@@ -899,7 +900,7 @@ namespace Core.Transform
 				{
 					if (My_CSV_Progress != Input_Action_Row)
 					{
-						if (My_CSV_Data_Lines[My_CSV_Progress].Trim().Length > 0)
+						if (My_CSV_Data_Lines[My_CSV_Progress].Trim().Length > 0 && My_CSV_Data_Lines[My_CSV_Progress] != Deleted_Row_Marker)
 						{
 							// Special case for the first row header (if it exists)
 							if (First_Row_Fields & My_CSV_Progress == 0)
