@@ -11,7 +11,7 @@ namespace Core.Tests
     {
         internal const string MySQL = "Server=127.0.0.1;Database=tsuite;Uid=tsuite;Pwd=tsuite;";
 
-        internal static string Make_CSV_Job(string Name, bool Active, string Table, string Csv)
+        internal static string Make_CSV_Job(string Name, bool Active, string Table, string Csv, string Transform = "")
         {
             string Data_File = Path.Combine(Path.GetTempPath(), Name + ".csv");
             System.IO.File.WriteAllText(Data_File, Csv);
@@ -22,14 +22,13 @@ namespace Core.Tests
             Job.Header.Active = Active;
             Job.Operational.Source_Connection_Type = Connection_Type.CSV_File;
             Job.Operational.Source_Connection_Provider = Provider_Type.CSV;
-            Job.Operational.Source_Connection_String = "File=" + Data_File + "; Table=CSV_Data; Delimiter=,; Field_Names_In_First_Row=True; Transform_Script=";
+            Job.Operational.Source_Connection_String = "File=" + Data_File + "; Table=CSV_Data; Delimiter=,; Field_Names_In_First_Row=True; Transform_Script=" + Transform;
             Job.Operational.Source_Command = "CSV_Data";
             Job.Operational.Destination_Connection_Type = Connection_Type.Database;
             Job.Operational.Destination_Connection_Provider = Provider_Type.MySQL;
             Job.Operational.Destination_Connection_String = MySQL;
             Job.Operational.Destination_Command_Always = "INSERT INTO " + Table + " (id, name, amount) VALUES ({id}, '{name}', {amount})";
-            var Parse = new Flat_File.Parse_Command(Data_File, Microsoft.VisualBasic.FileIO.FieldType.Delimited, true, ",", "CSV_Data", "");
-            Job.Entries = Core.Loader.File.Create_Entry_Add_Row_From_Data(Flat_File.CSV(ref Parse));
+            Job.Entries = Core.Loader.File.Create_Entry_Add_Row_From_Data(Core.Transform.Execute.Transform_Inline(Transform, Data_File, true, ","));
             Job.Entries.Rows.Find("id")["Mapped_Data_Type"] = "Integer";
             Job.Entries.Rows.Find("id")["Mapped_Required"] = true;
             Job.Entries.Rows.Find("amount")["Mapped_Data_Type"] = "Decimal";

@@ -83,5 +83,20 @@ namespace Core.Tests
             Assert.Equal(new[] { "a,b,batch", "y,,B7", "B7,," }, System.IO.File.ReadAllLines(Output));
             Assert.Equal(2, Result.Rows.Count);
         }
+    
+        [Fact]
+        public void Loader_Job_Reads_Its_CSV_Through_The_Named_Transform()
+        {
+            string Script = Make_Transform("Inline Names", new object[] { 3, "Field_Names_Identification", 1, "", "", "", "" }, new object[] { 6, "Rows_Column_Clean", 0, "a~~o", "4~~0", "name", "" });
+            LoaderTests.Reset_Table("inline_rows");
+            string Job = LoaderTests.Make_CSV_Job("Inline Loader", true, "inline_rows", "id,name,amount\n1,Ann,1\n2,Bob,2\n", Script);
+            string Error = "";
+            double Seconds = 0;
+
+            Assert.True(Core.Loader.Execute.Run(Job, false, ref Error, "", "", ref Seconds), Error);
+
+            DataTable Rows = Core.Data.Engine.Read(Core.Data.Provider_Type.MySQL, LoaderTests.MySQL, "SELECT name FROM inline_rows ORDER BY id", "");
+            Assert.Equal(new object[] { "Ann", "B0b" }, new[] { Rows.Rows[0][0], Rows.Rows[1][0] });
+        }
     }
 }

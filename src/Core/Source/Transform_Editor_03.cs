@@ -201,6 +201,7 @@ namespace Core
 					else
 					{
 						dr_this_Entry = dt_Entries.NewRow();
+						This_Action.Order = dt_Entries.Rows.Count == 0 ? 1 : System.Convert.ToInt32(dt_Entries.Compute("Max(Order)", "")) + 1;
 						if (!Transform.File.Save_Entry(ref dr_this_Entry, This_Action))
 						{
 							throw new System.Exception("Could not create new row!");

@@ -703,7 +703,8 @@ namespace Core.Transform
 					Core.My.MyProject.Computer.FileSystem.CopyFile(Data_File_Name, Stage_Data_File_Name, true);
 					string Full_Transform_File = Transform.Execute.Safe_Staged_WIP_File_Name(Stage_Data_File_Name, Transform.Execute.Transformation_Stage.Stage_6);
 
-					Transform.Execute.Transformation_All_Steps(Stage_Data_File_Name, ref T_Transform_File.Operational, T_Transform_File.Entries, true, ref This_DataTable);
+					string Transform_Error = Transform.Execute.Transformation_All_Steps(Stage_Data_File_Name, ref T_Transform_File.Operational, T_Transform_File.Entries, true, ref This_DataTable);
+					if (Transform_Error.Length > 0) throw new Exception(Transform_Error);
 				}
 				else
 				{

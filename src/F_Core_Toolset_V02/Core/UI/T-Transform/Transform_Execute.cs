@@ -94,7 +94,8 @@ namespace Core
 						Progress_Report.Text = "[Transform Started]";
 						Statusbar.Refresh();
 						Table_From_File = new DataTable();
-						Transform.Execute.Transformation_All_Steps(Working_CSV_File_Name, ref This_File.Operational, This_File.Entries, true, ref Table_From_File);
+						string Transform_Error = Transform.Execute.Transformation_All_Steps(Working_CSV_File_Name, ref This_File.Operational, This_File.Entries, true, ref Table_From_File);
+						if (Transform_Error.Length > 0) throw new Exception(Transform_Error);
 						stop_Transform = DateAndTime.Now;
 
 						Status_Progress_Bar.Value = 80;
@@ -176,7 +177,7 @@ namespace Core
 			File_Dialog.FileName = Core.FileSystem.File.NameAndExtension(Selected_File.Text);
 			File_Dialog.InitialDirectory = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments;
 			    if (File_Dialog.ShowDialog(this) == DialogResult.OK) {
-			        Core.FileSystem.File.Copy(Transform.Execute.Safe_Staged_WIP_File_Name(Working_CSV_File_Name, Transform.Execute.Transformation_Stage.Stage_7), File_Dialog.FileName);
+			        Core.FileSystem.File.Copy(Transform.Execute.Safe_Staged_WIP_File_Name(Working_CSV_File_Name, Transform.Execute.Transformation_Stage.Stage_6), File_Dialog.FileName);
 			    }
 			}
         }

@@ -257,6 +257,7 @@ namespace Core
 					else
 					{
 						existing_entry = Actions.NewRow();
+						This_Action.Order = Actions.Rows.Count == 0 ? 1 : System.Convert.ToInt32(Actions.Compute("Max(Order)", "")) + 1;
 						if (Core.Transform.File.Save_Entry(ref existing_entry, This_Action) == false)
 						{
 							throw new Exception("Could not create new row!");
