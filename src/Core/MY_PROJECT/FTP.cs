@@ -23,10 +23,7 @@ namespace Core.Data
 
                 if (Path_Suffix.Length > 0)
                 {
-                    if (!Make_Directory(Server, Path_Suffix, Username, Password))
-                    {
-                        throw new Exception("Failed to Create FTP Subdirectory.");
-                    }
+                    Make_Directory(Server, Path_Suffix, Username, Password);
                 }
 
 
@@ -52,6 +49,7 @@ namespace Core.Data
                         withBlock1.Write(bytes, 0, bytes.Length);
                         withBlock1.Close();
                     }
+                    withBlock.GetResponse().Close();
                 }
             }
             catch (Exception ex)

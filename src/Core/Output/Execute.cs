@@ -79,7 +79,7 @@ namespace Core.Output
             {
                 if (dt_Errors.Rows.Count > 0)
                 {
-                    Cache_Folder = Configuration.get_Cache_Folder(Enumerators.Product_Code.T_Suite_T_Logs) + Name + @"\" + Run_Date.ToString("yyyy-MM-dd-HH-mm-ss") + @"\";
+                    Cache_Folder = Configuration.get_Cache_Folder(Enumerators.Product_Code.T_Suite_T_Logs) + Name + System.IO.Path.DirectorySeparatorChar + Run_Date.ToString("yyyy-MM-dd-HH-mm-ss") + System.IO.Path.DirectorySeparatorChar;
                     Core.FileSystem.Directory.Create(Cache_Folder);
                     dt_Errors.WriteXml(Cache_Folder + "error_log.xml");
                     Save_Historical_Error_Log(Name, Run_Date, dt_Errors);
@@ -124,7 +124,7 @@ namespace Core.Output
                         (enumerator as IDisposable).Dispose();
                     }
                 }
-                string Cache_Folder = Configuration.get_Cache_Folder(Enumerators.Product_Code.T_Suite_T_Watcher) + Name + @"\";
+                string Cache_Folder = Configuration.get_Cache_Folder(Enumerators.Product_Code.T_Suite_T_Watcher) + Name + System.IO.Path.DirectorySeparatorChar;
                 Core.FileSystem.Directory.Create(Cache_Folder);
                 Cache_Folder = Cache_Folder + Run_Date.ToString("yyyy-MM-dd-HH-mm-ss") + ".xml";
                 historical.WriteXml(Cache_Folder);
@@ -204,8 +204,7 @@ namespace Core.Output
                                         string env1 = merged_template;
                                         string oldValue = this_file.Operational.Field_Markup_Delimiter_Prefix + current2.ColumnName + this_file.Operational.Field_Markup_Delimiter_Suffix;
                                         object objectValue = RuntimeHelpers.GetObjectValue(current[current2.ColumnName]);
-                                        string Error_Message1 = "";
-                                        merged_template = env1.Replace(oldValue, Safe_Data_Value(objectValue, this_file, ref Error_Message1));
+                                        merged_template = env1.Replace(oldValue, Safe_Data_Value(objectValue, this_file, ref Error_Message));
                                     }
                                 }
                                 finally
@@ -296,7 +295,7 @@ namespace Core.Output
                     DataRow row = Queue.Rows.Find(File_Name);
                     if (!Information.IsNothing(row))
                     {
-                        Keyvalue = Core.Common.Configuration.get_Cache_Folder(Core.Common.Enumerators.Product_Code.T_Suite_T_Logs) + Name + @"\" + Run_Date.ToString("yyyy-MM-dd-HH-mm-ss") + @"\error_log.xml";
+                        Keyvalue = Core.Common.Configuration.get_Cache_Folder(Core.Common.Enumerators.Product_Code.T_Suite_T_Logs) + Name + System.IO.Path.DirectorySeparatorChar + Run_Date.ToString("yyyy-MM-dd-HH-mm-ss") + System.IO.Path.DirectorySeparatorChar + "error_log.xml";
 
                         DataRow row_1 = row;
 
@@ -402,7 +401,7 @@ namespace Core.Output
                     {
                         stringsplitoption |= StringSplitOptions.RemoveEmptyEntries;
                     }
-                    dataRows = dataValue.Split("\r\n".ToCharArray(), stringsplitoption);
+                    dataRows = dataValue.Split(new string[] { "\r\n", "\n" }, stringsplitoption);
                     dataValue = "";
                     string[] strArray = dataRows;
                     for (x = 0; x < (int)strArray.Length; x++)
@@ -442,7 +441,7 @@ namespace Core.Output
                         str3 = This_File.Operational.Document_Destination_Path;
                         if (This_File.Operational.Document_Destination_Path_Date_Folder)
                         {
-                            c = DateAndTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + @"\";
+                            c = Run_Date.ToString("yyyy-MM-dd-HH-mm-ss") + System.IO.Path.DirectorySeparatorChar;
                         }
                         str4 = str4 + This_File.Operational.Document_Name_Prefix + This_File.Operational.Document_Name_Part_Delimiter;
                         str4 = str4 + This_File.Operational.Document_Name_Core + This_File.Operational.Document_Name_Part_Delimiter;
@@ -461,7 +460,7 @@ namespace Core.Output
                         Core.FileSystem.File.Protect_File_Name_From_Invalid_Characters(ref str4);
                         if (Operators.CompareString(Strings.Left(str3, 3).ToLower(), "ftp", false) == 0)
                         {
-                            FTP.Save_Text(str3, c, str4, dataValue);
+                            if (!FTP.Save_Text(str3, c, str4, dataValue)) throw new Exception("The FTP upload of " + str4 + " failed.");
                         }
                         else
                         {
@@ -507,7 +506,7 @@ namespace Core.Output
                     {
                         while (x > 0)
                         {
-                            int num = Strings.InStr(dataValue, This_File.Operational.Field_Markup_Delimiter_Suffix, CompareMethod.Binary);
+                            int num = Strings.InStr(x, dataValue, This_File.Operational.Field_Markup_Delimiter_Suffix, CompareMethod.Binary);
                             parsed = dataValue.Substring(x - 1, num - x + 1).Replace(This_File.Operational.Field_Markup_Delimiter_Prefix, "").Replace(This_File.Operational.Field_Markup_Delimiter_Suffix, "");
                             strArray = parsed.Split(new char[] { ',' });
                             datatableName = strArray[0];
