@@ -111,7 +111,7 @@ namespace Core.Batch
         {
           if (failures > 0) dr_Queue["Failures_Processing"] = Convert.ToInt32(dr_Queue["Failures_Processing"]) + 1;
           else dr_Queue["Successes"] = Convert.ToInt32(dr_Queue["Successes"]) + 1;
-          dr_Queue["Run_Date_Last"] = DateAndTime.Now;
+          dr_Queue["Run_Date_Last"] = DateAndTime.Now.ToString(Core.Common.Constants.Date_Format);
           dr_Queue.AcceptChanges();
         }
         Core.Common.Queue.Save(Core.Common.Enumerators.Product_Code.T_Suite_T_Batch, dt_Queue, false);
@@ -312,7 +312,7 @@ namespace Core.Batch
             return_value = false;
           }
           else dr_Queue["Successes"] = Convert.ToInt32(dr_Queue["Successes"]) + 1;
-          dr_Queue["Run_Date_Last"] = DateAndTime.Now;
+          dr_Queue["Run_Date_Last"] = DateAndTime.Now.ToString(Core.Common.Constants.Date_Format);
           dr_Queue.AcceptChanges();
         }
         Core.Common.Queue.Save(Core.Common.Enumerators.Product_Code.T_Suite_T_Batch, dt_Queue, false);
