@@ -33,6 +33,7 @@ namespace Core.Batch
 
         int failures;
         failures = 0;
+        string batch_errors = "";
 
         if (!(entries == null))
         {
@@ -52,6 +53,7 @@ namespace Core.Batch
           double elapsed;
           foreach (DataRowView dr in dv)
           {
+            Error_Message = "";
             row_order = Convert.ToInt32(dr["Order"]);
             row_file_name = dr["File_Name"].ToString();
             run_when = dr["Run_When"].ToString();
@@ -97,8 +99,10 @@ namespace Core.Batch
             }
 
             if (return_value == false) failures += 1;
+            batch_errors += Error_Message;
 
           }
+          Error_Message = batch_errors;
         }
 
         #endregion
@@ -150,6 +154,7 @@ namespace Core.Batch
 
         int failures;
         failures = 0;
+        string batch_errors = "";
 
         if (!(entries == null))
         {
@@ -176,6 +181,7 @@ namespace Core.Batch
           double elapsed;
           foreach (DataRowView dr in dv)
           {
+            Error_Message = "";
             row_order = Convert.ToInt32(dr["Order"]);
             row_file_name = dr["File_Name"].ToString();
             /** Identify if this is a flat file **/
@@ -279,8 +285,10 @@ namespace Core.Batch
             }
 
             if (row_result == false) failures += 1;
+            batch_errors += Error_Message;
 
           }
+          Error_Message = batch_errors;
 
           if (Delete_After_Processing == true)
           {
