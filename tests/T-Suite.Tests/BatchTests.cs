@@ -31,26 +31,31 @@ namespace Core.Tests
         private static int Count(string Table) => Engine.Read(Provider_Type.MySQL, LoaderTests.MySQL, "SELECT * FROM " + Table, "").Rows.Count;
 
         [Fact]
-        public void Batch_Runs_Its_Jobs_In_Order_By_Their_Run_When()
+        public void Batch_Runs_Each_Entry_By_Its_Run_When_After_A_Failure()
         {
             LoaderTests.Reset_Table("batch_first");
             LoaderTests.Reset_Table("batch_on_failure");
             LoaderTests.Reset_Table("batch_on_success");
             OutputTests.Make_Families();
-            string First = LoaderTests.Make_CSV_Job("Batch First", true, "batch_first", "id,name,amount\n1,Ann,1\n");
+            string First = LoaderTests.Make_CSV_Job("Batch First", true, "batch_first", "id,name,amount\n1,Ann,1\nx,Bad,1\n");
             string On_Failure = LoaderTests.Make_CSV_Job("Batch On Failure", true, "batch_on_failure", "id,name,amount\n2,Bob,2\n");
             string On_Success = LoaderTests.Make_CSV_Job("Batch On Success", true, "batch_on_success", "id,name,amount\n3,Cy,3\n");
             string Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t-batch-docs") + System.IO.Path.DirectorySeparatorChar;
             string Output = OutputTests.Make_Output_Job("Batch Docs", Folder, "SELECT id, name, city FROM parents; SELECT id, parent_id, name, age, active FROM kids", "<f>[name]</f>", "");
-            string Batch = Make_Batch("Nightly", new[] { First, "Always", "1" }, new[] { On_Failure, "Failure", "1" }, new[] { On_Success, "Success", "2" }, new[] { Output, "Always", "4" });
+            string Skipped = LoaderTests.Make_CSV_Job("Batch Skipped", true, "batch_skipped", "id,name,amount\n4,Di,4\n");
+            LoaderTests.Reset_Table("batch_skipped");
+            string Batch = Make_Batch("Nightly", new[] { First, "Always", "1" }, new[] { On_Failure, "Failure", "1" }, new[] { On_Success, "Success", "2" }, new[] { Skipped, "Success", "1" }, new[] { Output, "Always", "5" });
             string Error = "";
+            int Failures = System.Convert.ToInt32(Queue.Read(Enumerators.Product_Code.T_Suite_T_Batch).Rows.Find(Batch)["Failures_Processing"]);
 
             Assert.True(Core.Batch.Execute.Run(Batch, ref Error), Error);
 
-            Assert.Equal(new[] { 1, 0, 0 }, new[] { Count("batch_first"), Count("batch_on_failure"), Count("batch_on_success") });
+            Assert.Contains("preprocessing", Error);
+            Assert.Equal(new[] { 1, 1, 1, 0 }, new[] { Count("batch_first"), Count("batch_on_failure"), Count("batch_on_success"), Count("batch_skipped") });
             Assert.Equal(2, System.IO.Directory.GetFiles(Folder, "*.xml", System.IO.SearchOption.AllDirectories).Length);
             DataRow Row = Queue.Read(Enumerators.Product_Code.T_Suite_T_Batch).Rows.Find(Batch);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", Row["Run_Date_Last"].ToString());
+            Assert.Equal(Failures + 1, System.Convert.ToInt32(Row["Failures_Processing"]));
         }
 
         [Fact]
