@@ -116,7 +116,7 @@ namespace Core
 		{
 			Show();
 			System.Windows.Forms.Form This_Form = this;
-			Window_Settings.Apply(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main, false);
+			Window_Settings.Apply(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main_Launcher, false);
 			if (WindowState == FormWindowState.Minimized)
 				WindowState = FormWindowState.Normal;
 		}
@@ -125,14 +125,14 @@ namespace Core
 		{
 			System.Windows.Forms.Form This_Form = this;
 			if (Configuration.Current_T_Launcher_Minimize_On_Close && !Force_Shutdown) {
-				My.MySettingsProperty.Settings.Window_State_Main = Window_Settings.Save(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main_Launcher);
+				My.MySettingsProperty.Settings.Window_State_Main_Launcher = Window_Settings.Save(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main_Launcher);
 				WindowState = FormWindowState.Minimized;
 			} else {
 				if (WindowState == FormWindowState.Minimized) {
 					My.MySettingsProperty.Settings.Window_State_Main_Launcher_Open_Minimized = true;
 				} else {
 					My.MySettingsProperty.Settings.Window_State_Main_Launcher_Open_Minimized = false;
-					My.MySettingsProperty.Settings.Window_State_Main = Window_Settings.Save(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main_Launcher);
+					My.MySettingsProperty.Settings.Window_State_Main_Launcher = Window_Settings.Save(ref This_Form, My.MySettingsProperty.Settings.Window_State_Main_Launcher);
 				}
 				Notification_Tray_Icon.Visible = false;
 				Close();
