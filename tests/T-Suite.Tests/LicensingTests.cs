@@ -32,5 +32,12 @@ namespace Core.Tests
                 Configuration.Save(Original);
             }
         }
+    
+        [Fact]
+        public void A_Wrong_Service_Key_Is_Refused()
+        {
+            Assert.Equal(Licensing.Licensed_State.License_Error, Licensing.Check_Validity("not-a-key", "Acme Ltd", "it@acme.test"));
+            Assert.Equal(Licensing.Licensed_State.License_Error, Licensing.Check_Validity("", "", ""));
+        }
     }
 }
