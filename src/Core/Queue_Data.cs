@@ -691,7 +691,7 @@ namespace Core.Common
                         dr_Queue = Queue.New_Entry(Enumerators.Product_Code.T_Suite_T_Loader, Return_This, File_Name, This_Data);
                         dr_Queue["Watched"] = Is_Watched;
                         dr_Queue["Run_Date_Last"] = This_Data.Run_Date_Last;
-                        dr_Queue["Historical_Log"] = Historical_Log + This_Data.Name + "\\error_history.xml";
+                        dr_Queue["Historical_Log"] = Historical_Log + This_Data.Name + System.IO.Path.DirectorySeparatorChar + "error_history.xml";
                         dr_Queue["Historical_Errors"] = Core.Watcher.Historical.Error_Count(dr_Queue["Historical_Log"].ToString());
 
                         Return_This.Rows.Add(dr_Queue);
@@ -724,7 +724,7 @@ namespace Core.Common
                         dr_Queue = Queue.New_Entry(Enumerators.Product_Code.T_Suite_T_Output, Return_This, File_Name, This_Data);
                         dr_Queue["Watched"] = Is_Watched;
                         dr_Queue["Run_Date_Last"] = This_Data.Run_Date_Last;
-                        dr_Queue["Historical_Log"] = Historical_Log + This_Data.Name + "\\error_history.xml";
+                        dr_Queue["Historical_Log"] = Historical_Log + This_Data.Name + System.IO.Path.DirectorySeparatorChar + "error_history.xml";
                         dr_Queue["Historical_Errors"] = Core.Watcher.Historical.Error_Count(dr_Queue["Historical_Log"].ToString());
 
                         Return_This.Rows.Add(dr_Queue);
@@ -798,7 +798,7 @@ namespace Core.Common
             Return_This["Failure_Log_Preprocessing"] = "";
             Return_This["Failure_Log_Processing"] = "";
             Return_This["Historical_Log"] = 
-                Configuration.get_Cache_Folder(Enumerators.Product_Code.T_Suite_T_Watcher) + This_Data.Name + "\\error_history.xml";
+                Configuration.get_Cache_Folder(Enumerators.Product_Code.T_Suite_T_Watcher) + This_Data.Name + System.IO.Path.DirectorySeparatorChar + "error_history.xml";
 
             return Return_This;
         }

@@ -227,6 +227,7 @@ namespace Core
                     var dr_Historical_Row = dt_Historical_Errors.Rows.Find(dr_Display_Row["UID"]);
                     if (Information.IsNothing(dr_Historical_Row) == false)
                     {
+                        dr_Historical_Row["Error_Type"] = dr_Display_Row["Error_Type"];
                         dr_Historical_Row["Error_Stream"] = dr_Display_Row["Error_Stream"];
                         dr_Historical_Row["Value_Stream"] = dr_Display_Row["Value_Stream"];
                         dr_Historical_Row["SQL_Command_Check"] = dr_Display_Row["SQL_Command_Check"];
