@@ -4,8 +4,20 @@ using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
 namespace Core.Tests
 {
+    internal static class Program_Start
+    {
+        // The tests begin where the program's window does: its start creates the cache folders.
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Configure() => Core.UI.Startup.Configure();
+    }
+
     public class LicensingTests
     {
         [Fact]
