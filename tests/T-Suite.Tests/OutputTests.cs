@@ -93,6 +93,23 @@ namespace Core.Tests
         }
     
         [Fact]
+        public void Job_Without_Token_Searches_Writes_Its_Documents()
+        {
+            Make_Families();
+            string Folder = Path.Combine(Path.GetTempPath(), "t-output-plain") + Path.DirectorySeparatorChar;
+            string Job_File = Make_Output_Job("Family Plain", Folder, "SELECT id, name, city FROM parents ORDER BY id; SELECT id, parent_id, name, age, active FROM kids ORDER BY id", "<family>[city]</family>", "");
+            var Job = Core.Output.File.Read_File(Job_File);
+            Job.Operational.Data_Field_Token_Searches = "";
+            Job.Operational.Data_Field_Token_Replacements = "";
+            Assert.True(Core.Output.File.Save_File(Job_File, Job));
+            string Error = "";
+
+            Assert.True(Core.Output.Execute.Run(Job_File, ref Error), Error);
+
+            Assert.Equal("<family>Oslo</family>\r\n", System.IO.File.ReadAllText(Folder + "family_Family Plain_1.xml"));
+        }
+
+        [Fact]
         public void FTP_Destination_Uploads_Documents_Into_A_Dated_Folder()
         {
             Make_Families();

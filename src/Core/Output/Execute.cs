@@ -430,7 +430,8 @@ namespace Core.Output
                     count = env2;
                     while (count <= num2)
                     {
-                        dataValue = dataValue.Replace(columnvalues[count], columnvaluetokens[count]);
+                        if (columnvalues[count].Length > 0)
+                            dataValue = dataValue.Replace(columnvalues[count], columnvaluetokens[count]);
                         count++;
                     }
                     if (dataValue.Length > 0)

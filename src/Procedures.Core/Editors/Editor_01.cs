@@ -268,7 +268,7 @@ namespace Core
             string r_str_Message;
 
             r_str_Message = "";
-            Core.Common.Queue.Is_Name_In_Error(this.Current_Product_Code, r_str_Name, Current_File_Name);
+            r_str_Message = Core.Common.Queue.Is_Name_In_Error(this.Current_Product_Code, r_str_Name, Current_File_Name);
 
             if (r_str_Message.Length > 0)
             {
