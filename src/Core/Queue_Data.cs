@@ -157,6 +157,7 @@ namespace Core.Common
                 if (FileSystem.File.Exists(File_Name))
                 {
                     XML = new DataSet(Queue.XML_Root_Name);
+                    XML.Tables.Add(dt.Clone());
                     XML.ReadXml(File_Name);
 
                     if (!(XML == null) & XML.Tables.Contains(Queue.XML_Root_Name_Entry))

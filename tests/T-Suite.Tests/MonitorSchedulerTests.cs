@@ -65,5 +65,27 @@ namespace Core.Tests
             Assert.NotNull(All.Rows.Find(Loader));
             Assert.NotNull(All.Rows.Find(Batch));
         }
+    
+        [Fact]
+        public void Queue_Reads_Typed_Flags_And_Keeps_Listing_After_A_1_4_Queue()
+        {
+            string Old = LoaderTests.Make_CSV_Job("Old Loader", true, "unused", "id,name,amount\n1,a,1\n");
+            string Loader = LoaderTests.Make_CSV_Job("Typed Loader", true, "unused", "id,name,amount\n1,a,1\n");
+            Assert.Equal(true, Queue.Read(Enumerators.Product_Code.T_Suite_T_Loader).Rows.Find(Loader)["Active"]);
+
+            string Queue_File = Configuration.get_Queue_File(Enumerators.Product_Code.T_Suite_Shared);
+            string Saved = System.IO.File.ReadAllText(Queue_File);
+            try
+            {
+                // an entry as Upgrade.Version_1_5_0_0 leaves it: no File_Type nor Run_Date_Last
+                System.IO.File.WriteAllText(Queue_File, "<Queue><Entry><File_Name>" + Old + "</File_Name><Active>true</Active><Last_Run_Date>2014-01-01</Last_Run_Date></Entry></Queue>");
+
+                Assert.Equal("Loader", Queue.Read_Filtered(Enumerators.Product_Code.T_Suite_T_Loader).Rows.Find(Loader)["File_Type"]);
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(Queue_File, Saved);
+            }
+        }
     }
 }
