@@ -157,12 +157,22 @@ namespace Core.Common
                 if (FileSystem.File.Exists(File_Name))
                 {
                     XML = new DataSet(Queue.XML_Root_Name);
-                    XML.Tables.Add(dt.Clone());
                     XML.ReadXml(File_Name);
 
                     if (!(XML == null) & XML.Tables.Contains(Queue.XML_Root_Name_Entry))
                     {
-                        Return_This = XML.Tables[Queue.XML_Root_Name_Entry];
+                        // into the typed table: Mono's grid does not read "True" strings; older files hold "True" and empty values
+                        foreach (DataRow dr in XML.Tables[Queue.XML_Root_Name_Entry].Rows)
+                        {
+                            DataRow dr_Typed = dt.NewRow();
+                            foreach (DataColumn dc in dr.Table.Columns)
+                            {
+                                if (dt.Columns.Contains(dc.ColumnName) && dr[dc].ToString().Length > 0)
+                                    dr_Typed[dc.ColumnName] = dr[dc];
+                            }
+                            dt.Rows.Add(dr_Typed);
+                        }
+                        dt.AcceptChanges();
                     }
                 }
 

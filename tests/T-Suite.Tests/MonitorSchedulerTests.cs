@@ -77,10 +77,11 @@ namespace Core.Tests
             string Saved = System.IO.File.ReadAllText(Queue_File);
             try
             {
-                // an entry as Upgrade.Version_1_5_0_0 leaves it: no File_Type nor Run_Date_Last
-                System.IO.File.WriteAllText(Queue_File, "<Queue><Entry><File_Name>" + Old + "</File_Name><Active>true</Active><Last_Run_Date>2014-01-01</Last_Run_Date></Entry></Queue>");
+                // an entry as Upgrade.Version_1_5_0_0 leaves it: no File_Type nor Run_Date_Last, "True" and empty values
+                System.IO.File.WriteAllText(Queue_File, "<Queue><Entry><File_Name>" + Old + "</File_Name><Active>True</Active><Successes>3</Successes><Historical_Errors /><Last_Run_Date>2014-01-01</Last_Run_Date></Entry></Queue>");
 
                 Assert.Equal("Loader", Queue.Read_Filtered(Enumerators.Product_Code.T_Suite_T_Loader).Rows.Find(Loader)["File_Type"]);
+                Assert.Equal(3, Queue.Read(Enumerators.Product_Code.T_Suite_T_Loader).Rows.Find(Old)["Successes"]);
             }
             finally
             {
