@@ -85,6 +85,7 @@ public partial class Batch_Editor_02 : System.Windows.Forms.UserControl
         try
         {
             Data_List.EndEdit();
+            Data_List.BindingContext[Data_List.DataSource].EndCurrentEdit();
 
             foreach (DataRow dr_Job in dt_Jobs.Select("Add_Item = True"))
             {

@@ -29,6 +29,7 @@ namespace Core
 			Group_Help.Padding = new Padding(6);
 			Group_Layout.Controls.Add(Group_Help, 0, 0);
 			Group_Layout.SetColumnSpan(Group_Help, 2);
+			Group_Layout.RowCount = 1;
 			Add_Row("Field Markup Prefix:", Field_Markup_Delimiter_Prefix);
 			Add_Row("Field Markup Suffix:", Field_Markup_Delimiter_Suffix);
 			Add_Row("Token Searches (~~ separated):", Data_Field_Token_Searches);
