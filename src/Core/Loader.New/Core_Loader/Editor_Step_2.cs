@@ -208,6 +208,7 @@ namespace Core
 			this.Flat_File_Table_Name.Size = new System.Drawing.Size(516, 21);
 			this.Flat_File_Table_Name.TabIndex = 4;
 			this.Flat_File_Table_Name.TextChanged += new System.EventHandler(this.Flat_File_Table_Name_TextChanged);
+			this.Flat_File_Table_Name.SelectedIndexChanged += new System.EventHandler(this.Flat_File_Table_Name_TextChanged);
 			// 
 			// lbl_CSV_Transform
 			// 
@@ -286,6 +287,7 @@ namespace Core
 			this.Flat_File_CSV_T_Transform_Script.Size = new System.Drawing.Size(516, 21);
 			this.Flat_File_CSV_T_Transform_Script.TabIndex = 4;
 			this.Flat_File_CSV_T_Transform_Script.TextChanged += new System.EventHandler(this.Flat_File_Table_Name_TextChanged);
+			this.Flat_File_CSV_T_Transform_Script.SelectedIndexChanged += new System.EventHandler(this.Flat_File_Table_Name_TextChanged);
 			// 
 			// lbl_CSV_Delimiter
 			// 

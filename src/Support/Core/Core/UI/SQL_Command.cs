@@ -639,6 +639,10 @@ namespace Core
                 }
             }
 
+            // Mono leaves the page that takes the place of a removed or inserted one hidden
+            foreach (TabPage Page in Tab_Control.TabPages)
+                ((Control)Page).Visible = Page == Tab_Control.SelectedTab;
+
             Display_Focus_To_Current_Editor(0);
         }
 
