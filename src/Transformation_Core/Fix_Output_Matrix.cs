@@ -369,8 +369,8 @@ public partial class Fix_Output_Matrix : UserControl
         {
             if (Editing_Record)
             {
-                Data_List_Field_Data_Matrix.CurrentCell = null;
-                Check_If_Ready_To_Fix();
+                // after the grid's commit has ended: Mono restarts a commit whose handler replaces the grid's data
+                BeginInvoke(new Action(() => { Data_List_Field_Data_Matrix.CurrentCell = null; Check_If_Ready_To_Fix(); }));
             }
         }
         catch (Exception e1)

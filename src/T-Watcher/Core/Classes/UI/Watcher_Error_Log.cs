@@ -294,7 +294,7 @@ namespace Core
                         foreach (DataRow dr_Item in dr_Rows)
                         {
                             var dr_Row = dr_Item;
-                            Error_Type.SelectedItem = "Execution Errors";
+                            if (Error_Type.Items.Contains("Execution Errors")) Error_Type.SelectedItem = "Execution Errors";
                             if (String.Compare(Filter, "Preparation Errors", false) == 0)
                             {
                                 Loader.Execute.Prepare_SQL_Commands_With_Data(ref dr_Row, File_Name);
@@ -317,7 +317,7 @@ namespace Core
                         Status_Info.Text = "Prepared Rows executed :: Succeeded for " + Success_Count + " row(s); Failed for " + Fail_Count + " row(s).";
                         if (Fail_Count > 0)
                         {
-                            Error_Type.SelectedItem = "Execution Errors";
+                            if (Error_Type.Items.Contains("Execution Errors")) Error_Type.SelectedItem = "Execution Errors";
                             Interaction.MsgBox("Destination Execution Failed for " + Fail_Count + " Prepared Row(s). See Row Errors.", MsgBoxStyle.Critical, "Destination Execution Error");
                         }
                         else
