@@ -65,7 +65,7 @@ namespace Core.Data
                     // MySQL
                     Add_Connection_String(ref dt_Master, "Server={Server_Address};Database={Database_Name};Uid={Username};Pwd={Password};", (int)Connection_Type.Database, (int)Provider_Type.MySQL, true);
                     // PostgreSQL
-                    Add_Connection_String(ref dt_Master, "Driver={{Driver_Name}};Server={Server_Address};Database={Database_Name};User={Username};Password={Password};", (int)Connection_Type.Database, (int)Provider_Type.PostgreSQL, true);
+                    Add_Connection_String(ref dt_Master, "Driver={{Driver_Name}};Server={Server_Address};Database={Database_Name};Uid={Username};Password={Password};", (int)Connection_Type.Database, (int)Provider_Type.PostgreSQL, true);
                     Add_Connection_String(ref dt_Master, "Server={Server_Address}:{Port Number};Database={Database_Name};UID={Username};PWD={Password};", (int)Connection_Type.Database, (int)Provider_Type.PostgreSQL_Native, true);
                     // Firebird
                     Add_Connection_String(ref dt_Master, "Server={Server_Address};Database={Database_Name};Uid={Username};Pwd={Password};", (int)Connection_Type.Database, (int)Provider_Type.Firebird, true);
